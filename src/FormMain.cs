@@ -104,12 +104,14 @@ namespace JovialNotepad
                 {
                     rtbContent.Clear();
                     setFormTitle("Untitled");
+                    currentFile = null;
                 }
             }
             else
             {
                 rtbContent.Clear();
                 setFormTitle("Untitled");
+                currentFile = null;
             }
             
             // after a new document is created the content is empty
@@ -706,7 +708,7 @@ namespace JovialNotepad
                 return null;
             string text = linkText.Trim();
             Uri uri;
-            if (!Uri.TryCreate(text, UriKind.Absolute, out uri) || uri.IsFile || uri.IsUnc)
+            if (!Uri.TryCreate(text, UriKind.Absolute, out uri))
             {
                 if (!Uri.TryCreate("http://" + text, UriKind.Absolute, out uri))
                     return null;
