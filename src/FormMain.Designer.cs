@@ -545,6 +545,7 @@ namespace JovialNotepad
             this.rtbContent.ContextMenuStrip = this.contextMenuStrip1;
             this.rtbContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rtbContent.EnableAutoDragDrop = true;
+            this.rtbContent.HideSelection = false;
             this.rtbContent.Location = new System.Drawing.Point(0, 24);
             this.rtbContent.Name = "rtbContent";
             this.rtbContent.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.ForcedBoth;

@@ -22,7 +22,7 @@ namespace JovialNotepad.Tests
             return form;
         }
 
-        // a control, menu item, component or method result of a form, by its name in the code
+        // a control, menu item or component of a form, by its name in the code
         public static T Get<T>(this Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
