@@ -69,7 +69,7 @@ namespace JovialNotepad.Tests
             Ui.Answer(() => form.Choose("mniFont"), size14);
             Assert.Equal(14, form.Box().SelectionFont.Size);
             form.Box().Select(6, 4);
-            Ui.Answer(() => form.Get<ContextMenuStrip>("contextMenuStrip1").Items["ctmFont"].PerformClick(), size14);
+            Ui.Answer(() => form.Choose("ctmFont"), size14);
             Assert.Equal(14, form.Box().SelectionFont.Size);
 
             Ui.Answer(() => form.Choose("mniColour"), dialog =>
