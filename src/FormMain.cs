@@ -123,9 +123,9 @@ namespace JovialNotepad
         {
             if (currentFile != null && !currentFile.Trim().Equals(""))
             {
-                // Cuts the path at its last backslash, so "C:\docs\a.txt" opens the folder
-                // "C:\docs".
-                string filePath = currentFile.Substring(0, currentFile.LastIndexOf("\\"));
+                // The folder of the file, so "C:\docs\a.txt" opens the folder "C:\docs"; a bare
+                // name such as "a.txt" opens the current folder.
+                string filePath = Path.GetDirectoryName(Path.GetFullPath(currentFile));
                 System.Diagnostics.Process.Start(filePath);
             }
         }
@@ -160,9 +160,11 @@ namespace JovialNotepad
                 }
                 else if (result == DialogResult.Yes)
                 {
-                    // save if wanted
+                    // save if wanted; the program ends only once the changes are saved, so a
+                    // cancelled Save As leaves it open
                     saveProgram();
-                    System.Environment.Exit(0);
+                    if (checkIfContentIsSaved())
+                        System.Environment.Exit(0);
                 }
             }
             else
@@ -385,7 +387,7 @@ namespace JovialNotepad
                 updateStatusBarFileSize();
                 updateStatusBarWordWrap();
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is ArgumentException)
             {
                 MessageBox.Show("Error opening file: " + ex.Message);
             }
@@ -475,12 +477,9 @@ namespace JovialNotepad
         {
             if (rtbContent.SelectionLength > 0)
             {
-                // Cut removes the selection and also places it on the clipboard. SelectionStart
-                // then marks where the selection began, and the replacement text is inserted
-                // there.
-                rtbContent.Cut();
-                // Assigning Text rebuilds the whole content from plain text.
-                rtbContent.Text = rtbContent.Text.Insert(rtbContent.SelectionStart, replaceText);
+                // The replacement text takes the selection's place, so the rest of the text keeps
+                // its formatting and the clipboard is left alone.
+                rtbContent.SelectedText = replaceText;
             }
         }
 
@@ -488,6 +487,13 @@ namespace JovialNotepad
         private void rtbContent_KeyDown(object sender, KeyEventArgs e)
         {
             FontStyle objFontStyle;
+            // A selection of several fonts has no SelectionFont: the style keys then leave it as
+            // it is, and Ctrl+I is still kept from the RichTextBox, as below.
+            if (rtbContent.SelectionFont == null && e.Modifiers == Keys.Control)
+            {
+                e.SuppressKeyPress = (e.KeyCode == Keys.I);
+                return;
+            }
             if (e.KeyCode == Keys.B && e.Modifiers == Keys.Control)
             {
                 objFontStyle = rtbContent.SelectionFont.Style;
@@ -747,6 +753,7 @@ namespace JovialNotepad
             // The default value of the .txt key names the file-type class. The open command is
             // written under that class, so every file of that class follows it.
             object value = rkExtensionCU.GetValue("");
+            rkExtensionCU.Close();
             // The executable and %1 are each quoted so that paths with spaces stay single
             // arguments; the shell replaces %1 with the file path. For example, "C:\Apps\x.exe"
             // "%1".

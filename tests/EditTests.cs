@@ -171,6 +171,14 @@ namespace JovialNotepad.Tests
                 keyDown.Invoke(form.Box(), new object[] { new KeyEventArgs(Keys.Control | style.Item1) });
                 Assert.False(form.Box().SelectionFont.Style.HasFlag(style.Item2));
             }
+
+            // a selection of several fonts has no SelectionFont: the keys leave it as it is
+            form.Box().Rtf = @"{\rtf1\ansi plain \b bold\b0}";
+            form.Box().Select(0, 10);
+            foreach (var style in styles)
+                keyDown.Invoke(form.Box(), new object[] { new KeyEventArgs(Keys.Control | style.Item1) });
+            form.Box().Select(6, 4);
+            Assert.Equal(FontStyle.Bold, form.Box().SelectionFont.Style);
         }
 
         [Fact]

@@ -106,6 +106,17 @@ namespace JovialNotepad.Tests
             Assert.True((bool)form.Call("checkIfContentIsSaved"));
         }
 
+        // a closed form ends the test run, so only the path that stays open is tested
+        [Fact]
+        public void ExitWithACancelledSaveAsKeepsTheWindowAndItsText()
+        {
+            FormMain form = Ui.Start();
+            form.Box().Text = "never saved";
+            var said = Ui.Answer(() => form.Choose("mniExit"), Ui.Button("Yes"));
+            Assert.Equal("Save File", said[1]);
+            Assert.Equal("never saved", form.Box().Text);
+        }
+
         [Fact]
         public void SaveAfterNewLeavesTheEarlierFileAlone()
         {

@@ -70,7 +70,9 @@ namespace JovialNotepad.Tests
         public void ReplaceReplacesEachMatchInTurn()
         {
             FormMain form;
-            Form dialog = openFind("cat dog cat", out form);
+            Form dialog = openFind("", out form);
+            form.Box().Rtf = @"{\rtf1\ansi cat \b dog\b0  cat}";
+            Clipboard.SetText("kept");
             set(dialog, "cat", "concat");
             press(dialog, "btnFindNext");
             Assert.Empty(press(dialog, "btnReplace"));
@@ -78,6 +80,9 @@ namespace JovialNotepad.Tests
             Assert.Equal(11, form.Box().SelectionStart);
             Assert.Contains("No more matches", Assert.Single(press(dialog, "btnReplace")));
             Assert.Equal("concat dog concat", form.Box().Text);
+            form.Box().Select(7, 3);
+            Assert.True(form.Box().SelectionFont.Bold);
+            Assert.Equal("kept", Clipboard.GetText());
             dialog.Close();
         }
 

@@ -48,6 +48,9 @@ namespace JovialNotepad.Tests
             FormMain form = Ui.Start();
             var said = Ui.Answer(() => form.Call("openFile", "/nonexistent/missing.txt"), Ui.Button("OK"));
             Assert.StartsWith("Error opening file: ", Assert.Single(said));
+            // a name that is not a path at all (here empty) is reported the same way
+            said = Ui.Answer(() => form.Call("openFile", ""), Ui.Button("OK"));
+            Assert.StartsWith("Error opening file: ", Assert.Single(said));
             Assert.Equal("", form.Box().Text);
             Assert.Equal("Untitled - Jovial Notepad 1.2", form.Text);
         }
