@@ -695,7 +695,7 @@ namespace JovialNotepad
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FormMain";
             this.Text = "Jovial Notepad";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormLoad_Closing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
             this.Load += new System.EventHandler(this.FormMain_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

@@ -135,7 +135,7 @@ namespace JovialNotepad
             exitProgram();
         }
 
-        private void FormLoad_Closing(object sender, FormClosingEventArgs e)
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The close is always cancelled here. The program ends only through Environment.Exit
             // inside exitProgram, so choosing Cancel in its prompt leaves the window open.
