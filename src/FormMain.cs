@@ -452,24 +452,24 @@ namespace JovialNotepad
         public int findTextInRichTextBox(string searchText, int startIndexToSearch, RichTextBoxFinds rtbfinds)
         {
             int indexOfSearchText;
-            int indexOfSearchTextReturned;
+            int lengthOfSearchText;
             try
             {
                 // Find the index of text to search
                 indexOfSearchText = rtbContent.Find(searchText, startIndexToSearch, rtbfinds);
 
                 // Determine Length
-                indexOfSearchTextReturned = searchText.Length;
+                lengthOfSearchText = searchText.Length;
 
                 if (indexOfSearchText > -1)
-                    rtbContent.Select(indexOfSearchText, indexOfSearchTextReturned);
+                    rtbContent.Select(indexOfSearchText, lengthOfSearchText);
                        
             }
             catch (ArgumentOutOfRangeException)
             {
                 return startIndexToSearch;
             }
-            return indexOfSearchText + indexOfSearchTextReturned;
+            return indexOfSearchText + lengthOfSearchText;
         }
 
         // Replace charaters in selection
