@@ -34,8 +34,7 @@ namespace JovialNotepad
 
             // The passphrase item is a ToolStripTextBox; its hosted TextBox is masked so the
             // passphrase is not shown on screen.
-            TextBox tb = mniPassPhrase.Control as TextBox;
-            tb.PasswordChar = '*';
+            mniPassPhrase.TextBox.PasswordChar = '*';
 
             CenterToScreen();
 
